@@ -165,4 +165,82 @@ namespace com_drabelio_net_siteswww
 			base.CancelAsync(userState);
 		}
 	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void GetSitesCompletedEventHandler(object sender, GetSitesCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class GetSitesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal GetSitesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void GroupSearchCompletedEventHandler(object sender, GroupSearchCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class GroupSearchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal GroupSearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void GetSubGroupsCompletedEventHandler(object sender, GetSubGroupsCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class GetSubGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal GetSubGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
 }

@@ -235,4 +235,108 @@ namespace com_drabelio_net_userswww
 			base.CancelAsync(userState);
 		}
 	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void GetTeamsAndPlayersCompletedEventHandler(object sender, GetTeamsAndPlayersCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class GetTeamsAndPlayersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal GetTeamsAndPlayersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void CheckUsersGroupCompletedEventHandler(object sender, CheckUsersGroupCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class CheckUsersGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal CheckUsersGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void CreatePlayerCompletedEventHandler(object sender, CreatePlayerCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class CreatePlayerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal CreatePlayerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	public delegate void PlayerSearchCompletedEventHandler(object sender, PlayerSearchCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class PlayerSearchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+		
+		private object[] results;
+		
+		internal PlayerSearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+				base(exception, cancelled, userState) {
+			this.results = results;
+		}
+		
+		/// <remarks/>
+		public string Result {
+			get {
+				this.RaiseExceptionIfNecessary();
+				return ((string)(this.results[0]));
+			}
+		}
+	}
 }

@@ -323,4 +323,160 @@ namespace com_ecbpcr2_fixtureswww
             base.CancelAsync(userState);
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void GetTeamsAndPlayersCompletedEventHandler(object sender, GetTeamsAndPlayersCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class GetTeamsAndPlayersCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetTeamsAndPlayersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void FixtureSearchCompletedEventHandler(object sender, FixtureSearchCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class FixtureSearchCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FixtureSearchCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void CreateFixtureCompletedEventHandler(object sender, CreateFixtureCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class CreateFixtureCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal CreateFixtureCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public int Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void GetFixtureCompletedEventHandler(object sender, GetFixtureCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class GetFixtureCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetFixtureCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void GetFixtureXMLCompletedEventHandler(object sender, GetFixtureXMLCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class GetFixtureXMLCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetFixtureXMLCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void UploadFixtureXMLCompletedEventHandler(object sender, UploadFixtureXMLCompletedEventArgs e);
+
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    public partial class UploadFixtureXMLCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal UploadFixtureXMLCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
 }

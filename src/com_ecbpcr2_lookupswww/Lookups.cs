@@ -73,4 +73,30 @@ namespace com_ecbpcr2_lookupswww
             base.CancelAsync(userState);
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    public delegate void GetLookupsCompletedEventHandler(object sender, GetLookupsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public partial class GetLookupsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetLookupsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
 }
