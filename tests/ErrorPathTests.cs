@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Xunit;
@@ -9,19 +8,10 @@ namespace Tests
 {
     public class ErrorPathTests
     {
-        static string ClosedPortUrl()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "http://127.0.0.1:" + port + "/WebService/Lookups.asmx";
-        }
-
         [Fact]
         public void A_proxy_at_a_closed_port_fails_in_the_plain_call_and_in_the_completed_event()
         {
-            var lookups = new com_drabelio_net_lookupswww.Lookups { Url = ClosedPortUrl() };
+            var lookups = new com_drabelio_net_lookupswww.Lookups { Url = "http://127.0.0.1:" + StandIn.FreePort() + "/WebService/Lookups.asmx" };
             Assert.Throws<WebException>(() => lookups.GetLookups());
 
             com_drabelio_net_lookupswww.GetLookupsCompletedEventArgs completed = null;
