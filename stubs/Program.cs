@@ -20,7 +20,10 @@ namespace Stubs
                 playCricket.AddServiceEndpoint(typeof(PlayCricketService), new BasicHttpBinding(), endpoint);
             }
             playCricket.Open();
-            return new[] { playCricket };
+            var liveScores = new ServiceHost(new TCSWebService(data.Element("Scoring")), new Uri("http://127.0.0.1:" + port + "/TCSWebService.asmx"));
+            liveScores.AddServiceEndpoint(typeof(TCSWebService), new BasicHttpBinding(), "");
+            liveScores.Open();
+            return new[] { playCricket, liveScores };
         }
 
         static void Main(string[] args)

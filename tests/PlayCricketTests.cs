@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Xml.Linq;
 using Xunit;
+using static Tests.StandIn;
 
 namespace Tests
 {
@@ -15,11 +16,6 @@ namespace Tests
         public PlayCricketTests(StandIn standIn)
         {
             baseAddress = standIn.BaseAddress + "/WebService/";
-        }
-
-        static string[] Ids(string xml)
-        {
-            return XElement.Parse(xml).Elements().Select(element => (string)element.Attribute("Id")).ToArray();
         }
 
         int CreateFixture(string password, int ourTeam, int theirTeam, string date, int type = 1)

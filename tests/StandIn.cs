@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Tests
@@ -27,6 +29,12 @@ namespace Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        // The Ids of the records that a list element holds.
+        public static string[] Ids(string xml)
+        {
+            return XElement.Parse(xml).Elements().Select(element => (string)element.Attribute("Id")).ToArray();
         }
 
         public void Dispose()
