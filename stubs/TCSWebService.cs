@@ -383,7 +383,8 @@ namespace Stubs
 
         IEnumerable<XElement> Feeds(string club, string country, string region)
         {
-            return store.Elements("Feed").Where(feed => Club(club, country, region).All(given => (string)feed.Attribute(given.Name) == given.Value));
+            XAttribute[] given = Club(club, country, region);
+            return store.Elements("Feed").Where(feed => given.All(attribute => (string)feed.Attribute(attribute.Name) == attribute.Value));
         }
 
         IEnumerable<string> RegisteredClubs(string username)
