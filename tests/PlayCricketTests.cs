@@ -78,6 +78,7 @@ namespace Tests
             Assert.Equal(id, (string)XElement.Parse(users.PlayerSearch("fairweather", 12, 0)).Element("Player").Attribute("Id"));
             Assert.Equal(int.Parse(id) + 1, fixtures.CreatePlayer("scorer", "secret", "Gus", "Fairweather", 11));
             Assert.Equal(0, fixtures.CreatePlayer("scorer", "wrong", "Hal", "Ives", 11));
+            Assert.StartsWith("https://", new com_drabelio_net_userswww.Users().Url);
         }
 
         [Fact]
@@ -113,6 +114,11 @@ namespace Tests
             Assert.Null(fixture.Attribute("password"));
             Assert.Contains(id.ToString(), Ids(fixtures.FixtureSearch("1", "2027-07-04", "2027-07-04", "", "")));
             Assert.Equal(0, CreateFixture("wrong", 11, 12, "2027-07-04"));
+            // The login travels only to an encrypted default endpoint.
+            Assert.All(new System.Web.Services.Protocols.SoapHttpClientProtocol[] {
+                new com_drabelio_fixtureswww.Fixtures(), new com_drabelio_net_fixtureswww.Fixtures(), new com_ecbpcr2_fixtureswww.Fixtures(),
+                new com_lorribex_fixtureswww.Fixtures(), new com_play_cricket_fixtureswww.Fixtures(), new com_selnotro_fixtureswww.Fixtures(),
+                new com_torrevan_fixtureswww.Fixtures(), new com_play_cricketwww.Fixtures() }, proxy => Assert.StartsWith("https://", proxy.Url));
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace com_drabelio_fixtureswww {
 
         public Fixtures() {
             try {
-            this.Url = "http://www.scoring-service.example/webservice/Fixtures.asmx";
+            this.Url = "https://www.scoring-service.example/webservice/Fixtures.asmx";
             }
             catch {
                 this.Dispose(true);

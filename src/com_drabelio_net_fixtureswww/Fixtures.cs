@@ -37,7 +37,7 @@ namespace com_drabelio_net_fixtureswww {
         public event UploadFixtureXMLCompletedEventHandler UploadFixtureXMLCompleted;
         
         public Fixtures() {
-            this.Url = "http://203.0.113.5/WebService/Fixtures.asmx";
+            this.Url = "https://203.0.113.5/WebService/Fixtures.asmx";
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.play-cricket.com/webservices/GetTeamsAndPlayers", RequestNamespace="http://www.play-cricket.com/webservices/", ResponseNamespace="http://www.play-cricket.com/webservices/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

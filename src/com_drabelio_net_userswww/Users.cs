@@ -24,7 +24,7 @@ namespace com_drabelio_net_userswww
 		
 		/// <remarks/>
 		public Users() {
-			this.Url = "http://203.0.113.5/WebService/Users.asmx";
+			this.Url = "https://203.0.113.5/WebService/Users.asmx";
 		}
 		
 		/// <remarks/>

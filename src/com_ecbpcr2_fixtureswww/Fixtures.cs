@@ -23,7 +23,7 @@ namespace com_ecbpcr2_fixtureswww
 
         public Fixtures()
         {
-            this.Url = "http://www.ecbpcr2.com/webservice/Fixtures.asmx";
+            this.Url = "https://www.ecbpcr2.com/webservice/Fixtures.asmx";
         }
 
         public event GetTeamsAndPlayersCompletedEventHandler GetTeamsAndPlayersCompleted;

@@ -38,7 +38,7 @@ namespace com_play_cricket_fixtureswww {
         public event UploadFixtureXMLCompletedEventHandler UploadFixtureXMLCompleted;
         
         public Fixtures() {
-            this.Url = "http://www.play-cricket.com/webservice/fixtures.asmx";
+            this.Url = "https://www.play-cricket.com/webservice/fixtures.asmx";
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.play-cricket.com/webservices/GetTeamsAndPlayers", RequestNamespace="http://www.play-cricket.com/webservices/", ResponseNamespace="http://www.play-cricket.com/webservices/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

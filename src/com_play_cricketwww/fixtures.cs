@@ -37,7 +37,7 @@ namespace com_play_cricketwww {
         
         /// <remarks/>
         public Fixtures() {
-            this.Url = "http://www.play-cricket.com/admin/scoreboard/FixturesWS/fixtures.asmx";
+            this.Url = "https://www.play-cricket.com/admin/scoreboard/FixturesWS/fixtures.asmx";
         }
         
         /// <remarks/>
