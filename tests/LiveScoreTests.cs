@@ -5,7 +5,7 @@ using static Tests.StandIn;
 
 namespace Tests
 {
-    // Jobs 14 to 25: the live-score proxy of src/ against the stand-in seeded from stubs/data.xml.
+    // The live-score proxy of src/ against the stand-in seeded from stubs/data.xml.
     [Collection("stand-in")]
     public class LiveScoreTests
     {

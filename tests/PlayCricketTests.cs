@@ -7,7 +7,7 @@ using static Tests.StandIn;
 
 namespace Tests
 {
-    // Jobs 1 to 13: the play-cricket proxies of src/ against the stand-in seeded from stubs/data.xml.
+    // The play-cricket proxies of src/ against the stand-in seeded from stubs/data.xml.
     [Collection("stand-in")]
     public class PlayCricketTests
     {
